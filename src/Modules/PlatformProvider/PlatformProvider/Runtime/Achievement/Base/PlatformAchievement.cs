@@ -1,0 +1,6 @@
+namespace Platform
+{
+    public class PlatformAchievement : PlatformProvider<IAchievementProvider>
+    {
+    }
+}
